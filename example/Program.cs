@@ -7,6 +7,8 @@ for (int s = 1; s <= 10; s++)
 {
     Console.Write("Slot " + s + ":");
     for (int k = 0; k < 4; k++)
+    {
         Console.Write(" " + CustomPictures.FullPath[(s - 1) * 4 + k]);
+    }
     Console.WriteLine(" " + CustomSounds.FullPath[s - 1]);
 }

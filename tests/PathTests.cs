@@ -13,8 +13,12 @@ public class PathTests
         String[] all = CustomPictures.FullPath;
         Assert.Equal(40, all.Length);
         for (int s = 1; s <= 10; s++)
+        {
             for (int k = 0; k < 4; k++)
+            {
                 Assert.Equal(Dir + (s % 10) + "abcd"[k] + ".dat", all[(s - 1) * 4 + k]);
+            }
+        }
         all[10] = "x";
         Assert.Equal("x", CustomPictures.FullPath[10]);
         all[10] = Dir + "3c.dat";
@@ -27,7 +31,9 @@ public class PathTests
         String[] all = CustomSounds.FullPath;
         Assert.Equal(10, all.Length);
         for (int i = 0; i < 10; i++)
+        {
             Assert.Equal(Dir + ((i + 1) % 10) + "e.dat", all[i]);
+        }
         all[9] = "x";
         Assert.Equal("x", CustomSounds.FullPath[9]);
         all[9] = Dir + "0e.dat";
